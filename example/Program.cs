@@ -24,7 +24,7 @@ while ((line = Console.ReadLine()) != null)
     string[] numbers = line.Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
     for (int i = 0; i < axisNames.Length; i++)
     {
-        UnityEngine.Input.SetAxis(axisNames[i], i < numbers.Length ? float.Parse(numbers[i], CultureInfo.InvariantCulture) : 0F);
+        Input.SetAxis(axisNames[i], i < numbers.Length ? float.Parse(numbers[i], CultureInfo.InvariantCulture) : 0F);
     }
     foreach (MonoBehaviour script in scripts)
     {

@@ -14,10 +14,10 @@ public class ScriptTests
 
     private static void Frame(cameraMove camera, float mouseX, float mouseY, float vertical, float horizontal)
     {
-        UnityEngine.Input.SetAxis("Mouse X", mouseX);
-        UnityEngine.Input.SetAxis("Mouse Y", mouseY);
-        UnityEngine.Input.SetAxis("Vertical", vertical);
-        UnityEngine.Input.SetAxis("Horizontal", horizontal);
+        Input.SetAxis("Mouse X", mouseX);
+        Input.SetAxis("Mouse Y", mouseY);
+        Input.SetAxis("Vertical", vertical);
+        Input.SetAxis("Horizontal", horizontal);
         camera.Update();
     }
 
